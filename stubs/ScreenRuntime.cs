@@ -1,8 +1,7 @@
 // Stand-in for the screen runtime that loads the callout hook classes. The runtime itself is not
 // part of this project and no package registry serves it; this file holds only the types that the
-// hook classes name, with the members that they, the example and the tests call.
+// hook classes name, with the members that the hooks and the example call.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.State;
@@ -83,11 +82,27 @@ namespace Ramco.VW.RT.Web.Core
     /// <summary>The calls that the runtime makes on a screen's logic.</summary>
     public interface IILBO
     {
+        IControl GetControl(string sControlID);
+        string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
+        void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue);
+        long GetDataItemInstances(string sLinkID, string sDataItemName);
+        void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+        IGlobalVariable GetVariable(string sVariable);
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+        bool PreProcess1();
+        bool PreProcess2();
+        bool PreProcess3();
+        void ResetControls();
     }
 
     /// <summary>The calls that the runtime makes on a screen's context.</summary>
     public interface IContext
     {
+        void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+        void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+        string GetDisplayURL(string sTabName);
+        void SetContextValue(string sContextName, object sContextValue);
+        object GetContextValue(string sContextName);
     }
 }
 
@@ -96,5 +111,17 @@ namespace Plf.Ramco.WebCallout.Interface
     /// <summary>The staged hooks that the runtime calls around each of its steps.</summary>
     public interface IIlboCallOut
     {
+        bool Constructor_Start(ref Dictionary<string, object> htContextItems);
+        void InitializeControls_Start(ref Dictionary<string, object> htContextItems);
+        void InitializeControls_End(ref Dictionary<string, object> htContextItems);
+        void AddViewInfo_Start(ref Dictionary<string, object> htContextItems);
+        bool Constructor_End(ref Dictionary<string, object> htContextItems);
+        bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems);
+        bool ExecuteService_Start(ref string sServiceName);
+        bool ExecuteService_End(ref string sServiceName);
+        bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+        bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems);
+        bool EndPerformTask_Start(IAsyncResult ar);
     }
 }
