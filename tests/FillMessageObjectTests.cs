@@ -33,5 +33,18 @@ namespace CallOutHelpers.Tests
 
             ((dynamic)screen).FillMessageObject("screen : PreProcess1()", "ILBO0011", "failed");
         }
+
+        [Theory]
+        [MemberData(nameof(Screens))]
+        public void RecordsNothingWithoutASessionManager(object screen)
+        {
+            Message message = (Message)Program.OpenRequest().GetMessageObject();
+            HttpContext.Current.Session.Remove("SessionManager");
+
+            ((dynamic)screen).FillMessageObject("screen : PreProcess1()", "ILBO0011", "failed");
+
+            Assert.Empty(message.Messages);
+            Assert.Null(HttpContext.Current.Session["SessionManager"]);
+        }
     }
 }
