@@ -16,6 +16,7 @@ namespace Ramco.VW.RT.State
     }
 }
 
+// src/cmsyshlpdlycdhlp.cs imports this namespace and uses none of its types.
 namespace Ramco.VW.RT.ExecuteService
 {
 }
