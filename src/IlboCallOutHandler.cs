@@ -221,9 +221,7 @@ namespace CallOutHelpers
             catch (Exception exx) 
             { FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new Exception(exx.Message, exx); }
 
-            // The plain IContext getter returns a boxed true. The _Start, _End and _ErrHdlr
-            // variants below return null instead.
-            return true;
+            return null;
         }
 
 

@@ -189,9 +189,7 @@ namespace CallOutHelpers {
 
  public Object GetContextValue(string sContextName) {
   try {
-   // Always returns the boxed value true, whatever context name is asked for. The staged
-   // GetContextValue hooks below return null instead.
-   return true;
+   return null;
   }  catch(Exception x) {
    FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014",x.Message);
    throw new Exception(x.Message, x);

@@ -270,7 +270,7 @@ namespace CallOutHelpers
 		{
 			try
 			{
-				return true;
+				return null;
             }
             catch (Exception errFromILBO)
             {

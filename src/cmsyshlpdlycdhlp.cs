@@ -277,14 +277,13 @@ namespace CallOutHelpers
 		}//SetContextValue
 		
 		/// <summary>
-		/// Returns a boxed true for every name. This differs from the GetContextValue_* hooks,
-		/// which return null.
+		/// Returns null for every name, as the GetContextValue_* hooks do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				return true;
+				return null;
 			}
 			catch(Exception exx)
 			{

@@ -276,7 +276,7 @@ namespace CallOutHelpers
             #endregion
         }
         /// <summary>
-        /// The value is not stored anywhere here, so a later GetContextValue still returns true.
+        /// The value is not stored anywhere here, so a later GetContextValue still returns null.
         /// </summary>
         public void SetContextValue(string sContextName, object sContextValue)
         {
@@ -298,9 +298,7 @@ namespace CallOutHelpers
             #region Getting the Context Value
             try
             {
-                // Returns a boxed true for every context name. The GetContextValue_Start, _End and
-                // _ErrHdlr hooks below return null instead.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

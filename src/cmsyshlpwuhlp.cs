@@ -258,8 +258,7 @@ namespace CallOutHelpers
 
             try
             {
-                // The default result is a boxed true, not a looked-up context value.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {                

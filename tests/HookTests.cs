@@ -128,7 +128,7 @@ namespace CallOutHelpers.Tests
 
         [Theory]
         [MemberData(nameof(FillMessageObjectTests.Screens), MemberType = typeof(FillMessageObjectTests))]
-        public void ContextValuesAreTrueAndSetValuesLeftAsGiven(object screen)
+        public void ContextValuesAreNullAndSetValuesLeftAsGiven(object screen)
         {
             IContext context = (IContext)screen;
             List<string> value = new List<string> { "C01" };
@@ -136,7 +136,7 @@ namespace CallOutHelpers.Tests
             context.SetContextValue("sCompany", value);
 
             Assert.Equal(new[] { "C01" }, value);
-            Assert.Equal(true, context.GetContextValue("sCompany"));
+            Assert.Null(context.GetContextValue("sCompany"));
         }
 
         [Theory]
