@@ -1523,7 +1523,7 @@ namespace CallOutHelpers {
 			   // The "as" cast gives null when the session entry holds some other type. The next
 			   // line then throws, and the empty catch below absorbs that.
 			   ISessionManager ISMng = (System.Web.HttpContext.Current.Session["SessionManager"] as ISessionManager);
-			   IMessage IMsg = (IMessage)ISMng.GetMessageObject();
+			   IMessage IMsg = ISMng.GetMessageObject();
 			   // Arguments go in the order error number, message text, then the method label built
 			   // by the caller. The label embeds the argument values, so a logged entry shows
 			   // exactly what the framework passed in.
